@@ -1,6 +1,4 @@
 using SE_ELedgerSignApp;
-using MELSALIO.ELedgerSignApp.Auth;
-using MELSALIO.ELedgerSignApp.Exceptions;
 using MELSALIO.ELedgerSignApp.Helpers;
 using MELSALIO.ELedgerSignApp.Loggers;
 using System;
@@ -32,5 +30,35 @@ namespace MELSALIO.ELedgerSignApp
         [MarshalAs(UnmanagedType.U4)]
         public uint cch;
         public IntPtr hbmpItem;
+    }
+
+    /// <summary>
+    /// MENUITEMINFO fMask: which members of the structure are used.
+    /// </summary>
+    [Flags]
+    public enum MenuItemInfo_fMask : uint
+    {
+        MIIM_ID = 0x00000002,
+        MIIM_STRING = 0x00000040,
+        MIIM_FTYPE = 0x00000100
+    }
+
+    /// <summary>
+    /// MENUITEMINFO fType: the kind of menu item.
+    /// </summary>
+    [Flags]
+    public enum MenuItemInfo_fType : uint
+    {
+        MFT_STRING = 0x00000000,
+        MFT_SEPARATOR = 0x00000800
+    }
+
+    /// <summary>
+    /// MENUITEMINFO fState: the state of the menu item.
+    /// </summary>
+    [Flags]
+    public enum MenuItemInfo_fState : uint
+    {
+        MFS_ENABLED = 0x00000000
     }
 }

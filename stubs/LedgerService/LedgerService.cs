@@ -1,8 +1,9 @@
 // Stand-in for the ledger service, a server that can't be had here. It listens on localhost and
 // answers the four endpoints that SessionHelpers and LOGGER call. The ledger parts come from a
-// data file (CustomerId;GibLedgerId;GibLedgerPartId;Description;Status), read at each request so
-// that lines added while it runs are listed; what changes (signed parts, failed signatures,
-// prepared data, log entries) lives in memory for the run.
+// data file (CustomerId;GibLedgerId;GibLedgerPartId;Description;Status, where Status is
+// WaitForSign, ProcessError, SignError or Signed), read at each request so that lines added while
+// it runs are listed; what changes (statuses, prepared data, log entries) lives in memory for the
+// run.
 // Usage: LedgerService.exe [url prefix, default http://localhost:5180/] [data file, default ledgers.csv beside the exe]
 using System;
 using System.Collections.Generic;
@@ -38,7 +39,6 @@ namespace LedgerService
         }
 
         private readonly string dataFile;
-        private readonly HashSet<string> signedParts = new HashSet<string>();
         private readonly Dictionary<string, string> changedStatuses = new Dictionary<string, string>();
         private readonly Dictionary<long, PreparedData> preparedData = new Dictionary<long, PreparedData>();
         private readonly List<JObject> logs = new List<JObject>();
@@ -107,17 +107,16 @@ namespace LedgerService
                 .ToList();
         }
 
-        /// <summary>The customer's ledger parts not signed yet; an unknown customer is a failure.</summary>
+        /// <summary>The customer's ledger parts not signed yet; null for an unknown customer.</summary>
         private List<LedgerPart> UnsignedParts(string customerId)
         {
             var parts = ReadLedgerParts().Where(p => p.CustomerId == customerId).ToList();
             if (parts.Count == 0)
                 return null;
-            var unsigned = parts.Where(p => !signedParts.Contains(Key(p.CustomerId, p.GibLedgerId, p.GibLedgerPartId))).ToList();
-            foreach (var part in unsigned)
+            foreach (var part in parts)
                 if (changedStatuses.TryGetValue(Key(part.CustomerId, part.GibLedgerId, part.GibLedgerPartId), out var status))
                     part.Status = status;
-            return unsigned;
+            return parts.Where(p => p.Status != "Signed").ToList();
         }
 
         private object GetELedgerDocuments(JObject request)
@@ -192,7 +191,7 @@ namespace LedgerService
                 return new { IsSuccess = false, ResultMessage = error };
             }
             preparedData.Remove(gibLedgerPartDataId);
-            signedParts.Add(key);
+            changedStatuses[key] = "Signed";
             return new { IsSuccess = true, ResultMessage = "İmza değeri kaydedildi." };
         }
 

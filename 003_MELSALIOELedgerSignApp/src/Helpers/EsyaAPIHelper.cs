@@ -115,7 +115,8 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                             long slotNo = SmartOp.findSlotNumber(cardType);
                             if (slotNo == -1)
                                 continue;
-                            else
+                            // Each terminal repeats the card types, and each is read once.
+                            else if (!cardTypes.Exists(c => c.getName() == cardType.getName()))
                                 cardTypes.Add(cardType);
 
                         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Diagnostics;
@@ -12,6 +13,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MELSALIO.ELedgerSignApp;
 using MELSALIO.ELedgerSignApp.Helpers;
+using MELSALIO.ELedgerSignApp.Models;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -21,30 +23,49 @@ namespace ELedgerSignApp.Tests
     static class Ui
     {
         /// <summary>
-        /// Runs the body on a thread of its own with the WinForms synchronization context, as the
-        /// program's UI thread has, with a DialogDriver answering its dialogs; every form still
-        /// open at the end is closed.
+        /// The one UI thread of the tests. Mono's WindowsFormsSynchronizationContext posts to the
+        /// thread that first used it, so every UI test runs on this thread, as a program's UI
+        /// does.
+        /// </summary>
+        private static readonly BlockingCollection<Action> uiWork = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (var work in uiWork.GetConsumingEnumerable())
+                    work();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        /// <summary>
+        /// Runs the body on the UI thread with a DialogDriver answering its dialogs; every form
+        /// still open at the end is closed.
         /// </summary>
         public static void Run(Action<DialogDriver> body)
         {
             Licence.Load();
             Exception error = null;
-            var thread = new Thread(() =>
+            using (var done = new ManualResetEventSlim())
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                using (var dialogs = new DialogDriver())
+                uiWork.Add(() =>
                 {
-                    try { body(dialogs); }
-                    catch (Exception ex) { error = ex; }
-                    foreach (var form in Application.OpenForms.Cast<Form>().ToList())
-                        form.Close();
-                    Application.DoEvents();
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(3)))
-                throw new TimeoutException("The UI test did not end.");
+                    using (var dialogs = new DialogDriver())
+                    {
+                        try { body(dialogs); }
+                        catch (Exception ex) { error = ex; }
+                        foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+                            form.Close();
+                        Application.DoEvents();
+                    }
+                    done.Set();
+                });
+                if (!done.Wait(TimeSpan.FromMinutes(3)))
+                    throw new TimeoutException("The UI test did not end.");
+            }
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
@@ -61,6 +82,23 @@ namespace ELedgerSignApp.Tests
                 Thread.Sleep(20);
             }
             return true;
+        }
+
+        /// <summary>
+        /// Runs the action once from the message loop as soon as the condition holds: for what a
+        /// user does while the code under test pumps messages in a loop of its own.
+        /// </summary>
+        public static void When(Func<bool> condition, Action action)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                if (!condition())
+                    return;
+                timer.Dispose();
+                action();
+            };
+            timer.Start();
         }
 
         public static T Find<T>(Control parent, string name) where T : Control =>
@@ -123,6 +161,28 @@ namespace ELedgerSignApp.Tests
         public void Dispose()
         {
             timer.Dispose();
+        }
+    }
+
+    static class Session
+    {
+        /// <summary>
+        /// Reads the card type's single certificate, checks the PIN and sets the session as
+        /// SelectCertificateForm.Login does.
+        /// </summary>
+        public static CertificateInfo LogIn(string cardTypeName)
+        {
+            Licence.Load();
+            var (status, certificates) = EsyaAPIHelper.GetCertificateList(cardTypeName);
+            Assert.Equal("Success", status);
+            var certificate = Assert.Single(certificates);
+            Assert.Equal("ValidPinCode", EsyaAPIHelper.CheckPinCode(certificate.CardType, certificate.CertSerialNumber, Tokens.Pin));
+            SessionHelpers.PinCode = Tokens.Pin;
+            SessionHelpers.SelectedCardType = certificate.CardType;
+            SessionHelpers.SelectedCertificateNumber = certificate.CertSerialNumber;
+            SessionHelpers.SelectedCertificateInfo = certificate;
+            SessionHelpers.SelectedCustomerId = certificate.CertIdentifier;
+            return certificate;
         }
     }
 

@@ -182,25 +182,12 @@ namespace ELedgerSignApp.Tests
                 });
         }
 
-        private static CertificateInfo LogInOnToken(string cardTypeName)
-        {
-            Licence.Load();
-            var (status, certificates) = EsyaAPIHelper.GetCertificateList(cardTypeName);
-            Assert.Equal("Success", status);
-            var certificate = Assert.Single(certificates);
-            Assert.Equal("ValidPinCode", EsyaAPIHelper.CheckPinCode(certificate.CardType, certificate.CertSerialNumber, Tokens.Pin));
-            SessionHelpers.PinCode = Tokens.Pin;
-            SessionHelpers.SelectedCardType = certificate.CardType;
-            SessionHelpers.SelectedCertificateInfo = certificate;
-            return certificate;
-        }
-
         [Fact]
         public void SignSignatureValueSignsWithTheSessionsCertificate()
         {
             using (new Tokens("DENEME"))
             {
-                var certificate = LogInOnToken("DENEME");
+                var certificate = Session.LogIn("DENEME");
                 var data = Encoding.UTF8.GetBytes("<SignedInfo>defter</SignedInfo>");
 
                 var (isSuccess, resultMessage, signature) = EsyaAPIHelper.SignSignatureValue(data);
@@ -217,14 +204,14 @@ namespace ELedgerSignApp.Tests
             using (var tokens = new Tokens("AAA"))
             {
                 tokens.Add("BBB", "/CN=Ikinci Ltd./serialNumber=5555555555");
-                var other = LogInOnToken("BBB");
-                LogInOnToken("AAA");
+                var other = Session.LogIn("BBB");
+                Session.LogIn("AAA");
 
                 SessionHelpers.SelectedCertificateInfo.Certificate = other.Certificate;
                 Assert.Equal((false, "SignSignatureValue işleminde hata alınmıştır.", (byte[])null), EsyaAPIHelper.SignSignatureValue(new byte[] { 1 }));
                 Assert.Equal("CertificateNotFound", EsyaAPIHelper.CheckPinCode(SessionHelpers.SelectedCardType, other.CertSerialNumber, Tokens.Pin));
 
-                LogInOnToken("AAA");
+                Session.LogIn("AAA");
                 SessionHelpers.PinCode = "0000";
                 Assert.False(EsyaAPIHelper.SignSignatureValue(new byte[] { 1 }).isSuccess);
             }
@@ -235,7 +222,7 @@ namespace ELedgerSignApp.Tests
         {
             CertificateInfo certificate;
             using (new Tokens("DENEME"))
-                certificate = LogInOnToken("AUTO");
+                certificate = Session.LogIn("AUTO");
 
             using (new Tokens())
             {

@@ -42,6 +42,9 @@ namespace MELSALIO.ELedgerSignApp
             var list = new BindingList<LogMessage>(logs);
             var bs = new BindingSource(list, null);
             LogsDataGridView.DataSource = bs;
+            // Mono raises no SelectionChanged when the rows go, so the details follow the current
+            // row here as well.
+            LogsDataGridView_SelectionChanged(LogsDataGridView, EventArgs.Empty);
         }
 
         private void LogsDataGridView_SelectionChanged(object sender, EventArgs e)

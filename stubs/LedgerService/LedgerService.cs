@@ -4,7 +4,7 @@
 // WaitForSign, ProcessError, SignError or Signed), read at each request so that lines added while
 // it runs are listed; what changes (statuses, prepared data, log entries) lives in memory for the
 // run.
-// Usage: LedgerService.exe [url prefix, default http://localhost:5180/] [data file, default ledgers.csv beside the exe]
+// Usage: LedgerService.exe [url prefix, default http://127.0.0.1:5180/] [data file, default ledgers.csv beside the exe]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -51,7 +51,7 @@ namespace LedgerService
 
         public static void Main(string[] args)
         {
-            var prefix = args.Length > 0 ? args[0] : "http://localhost:5180/";
+            var prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:5180/";
             var dataFile = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ledgers.csv");
             var service = new LedgerService(dataFile);
             var listener = new HttpListener();

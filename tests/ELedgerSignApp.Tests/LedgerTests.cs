@@ -223,10 +223,14 @@ namespace ELedgerSignApp.Tests
             }
         }
 
+        /// <summary>
+        /// LOGGER posts each entry from the thread pool, which Mono hands out slowly while other
+        /// posts block in it, so an entry may wait behind the earlier tests' ones.
+        /// </summary>
         private static LogMessage WaitForLog(string message)
         {
             LogMessage entry = null;
-            Assert.True(SpinWait.SpinUntil(() => (entry = LOGGER.Logs.ToList().FirstOrDefault(l => l.Message == message)) != null, TimeSpan.FromSeconds(15)));
+            Assert.True(SpinWait.SpinUntil(() => (entry = LOGGER.Logs.ToList().FirstOrDefault(l => l.Message == message)) != null, TimeSpan.FromSeconds(120)));
             return entry;
         }
 

@@ -108,6 +108,10 @@ namespace ELedgerSignApp.Tests
                         Ui.ShowMainForm().Close();
                         LOGGER.ClearLogs();
                         SmartOp.getCardTerminals();
+                        // Entries are added in the order their posts were started, give or take.
+                        var marker = "İşaret " + Guid.NewGuid();
+                        LOGGER.Debug(marker);
+                        Assert.True(SpinWait.SpinUntil(() => LOGGER.Logs.ToList().Any(l => l.Message == marker), TimeSpan.FromSeconds(120)));
                         Thread.Sleep(500);
                         Assert.DoesNotContain(LOGGER.Logs.ToList(), l => l.Message.StartsWith("ESYA API : "));
 
@@ -125,7 +129,7 @@ namespace ELedgerSignApp.Tests
                         debug = logs.FirstOrDefault(l => l.Message == "ESYA API : " + typeof(SmartOp).FullName + " - 1 terminal bulundu.");
                         error = logs.FirstOrDefault(l => l.Message.StartsWith("ESYA API : " + typeof(P11SmartCard).FullName + " - DENEME kart tipi 1 numaralı slotta hatalı pin"));
                         return debug != null && error != null;
-                    }, TimeSpan.FromSeconds(15)));
+                    }, TimeSpan.FromSeconds(120)));
                     Assert.Equal("Debug", debug.LogType);
                     Assert.Contains("FullTeceSachName", debug.AdditionalInfo);
                     Assert.Equal("Error", error.LogType);

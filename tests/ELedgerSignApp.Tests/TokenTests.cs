@@ -22,25 +22,48 @@ namespace ELedgerSignApp.Tests
         [Fact]
         public void CertificatePageListsCardTypesTerminalsAndCertificates()
         {
+            var waitWindow = new WaitWindowAppender();
+            log4net.Config.BasicConfigurator.Configure(waitWindow);
             using (new Tokens("DENEME"))
-                Ui.Run(dialogs =>
+                try
                 {
-                    var mainForm = Ui.ShowMainForm();
+                    Ui.Run(dialogs =>
+                    {
+                        var mainForm = Ui.ShowMainForm();
 
-                    var cardTypes = Ui.Find<ComboBox>(mainForm, "CardTypeComboBox");
-                    Assert.Equal(new[] { "AUTO", "DENEME" }, cardTypes.Items.Cast<string>());
-                    Assert.Equal("AUTO", cardTypes.SelectedItem);
-                    Assert.Equal(new[] { "DENEME" }, Ui.Find<ListView>(mainForm, "TerminalListView").Items.Cast<ListViewItem>().Select(i => i.Text));
-                    var certificates = Ui.Find<ListView>(mainForm, "CertificatesListView");
-                    var row = Assert.Single(certificates.Items.Cast<ListViewItem>());
-                    var info = (CertificateInfo)row.Tag;
-                    Assert.Equal(new[] { Tokens.CustomerId, "Deneme A.Ş.", info.CertStartDate.ToString("dd.MM.yyyy HH:mm:ss"), info.CertEndDate.ToString("dd.MM.yyyy HH:mm:ss") }, Texts(row));
-                    Assert.InRange(info.CertStartDate, DateTime.Now.AddMinutes(-5), DateTime.Now);
-                    Assert.InRange(info.CertEndDate, DateTime.Now.AddDays(364), DateTime.Now.AddDays(366));
-                    Assert.True(row.Selected);
-                    Assert.Same(info, Assert.Single(SessionHelpers.CertificateList));
-                    Assert.Empty(dialogs.Messages);
-                });
+                        Assert.Contains("Sertifika listesi yüklenmektedir. Lütfen bekleyiniz ...", waitWindow.Texts);
+                        var cardTypes = Ui.Find<ComboBox>(mainForm, "CardTypeComboBox");
+                        Assert.Equal(new[] { "AUTO", "DENEME" }, cardTypes.Items.Cast<string>());
+                        Assert.Equal("AUTO", cardTypes.SelectedItem);
+                        Assert.Equal(new[] { "DENEME" }, Ui.Find<ListView>(mainForm, "TerminalListView").Items.Cast<ListViewItem>().Select(i => i.Text));
+                        var certificates = Ui.Find<ListView>(mainForm, "CertificatesListView");
+                        var row = Assert.Single(certificates.Items.Cast<ListViewItem>());
+                        var info = (CertificateInfo)row.Tag;
+                        Assert.Equal(new[] { Tokens.CustomerId, "Deneme A.Ş.", info.CertStartDate.ToString("dd.MM.yyyy HH:mm:ss"), info.CertEndDate.ToString("dd.MM.yyyy HH:mm:ss") }, Texts(row));
+                        Assert.InRange(info.CertStartDate, DateTime.Now.AddMinutes(-5), DateTime.Now);
+                        Assert.InRange(info.CertEndDate, DateTime.Now.AddDays(364), DateTime.Now.AddDays(366));
+                        Assert.True(row.Selected);
+                        Assert.Same(info, Assert.Single(SessionHelpers.CertificateList));
+                        Assert.Empty(dialogs.Messages);
+                    });
+                }
+                finally
+                {
+                    log4net.LogManager.ResetConfiguration();
+                }
+        }
+
+        /// <summary>Notes the wait window's text whenever the token stand-in logs with it open.</summary>
+        private class WaitWindowAppender : log4net.Appender.AppenderSkeleton
+        {
+            public readonly System.Collections.Generic.List<string> Texts = new System.Collections.Generic.List<string>();
+
+            protected override void Append(log4net.Core.LoggingEvent loggingEvent)
+            {
+                var waitWindow = Application.OpenForms.OfType<WaitMessageForm>().FirstOrDefault();
+                if (waitWindow != null)
+                    Texts.Add(waitWindow.Controls[0].Text);
+            }
         }
 
         [Fact]

@@ -46,23 +46,24 @@ namespace tr.gov.galrebex.renvevik.esya.api.smartcard.pkcs11
         /// </summary>
         public void login(string pin)
         {
-            var slotKey = Path.GetFullPath(SlotFile(".p12"));
-            Token.WrongPinCounts.TryGetValue(slotKey, out var wrongPins);
+            var keyFile = Path.GetFullPath(SlotFile(".p12"));
+            Token.WrongPinCounts.TryGetValue(keyFile, out var wrongPins);
+            LoginException PinLocked() => new LoginException(new PKCS11Exception(PKCS11Constants_Fields.CKR_PIN_LOCKED), true, false);
             if (wrongPins >= Token.PinTries)
-                throw new LoginException(new PKCS11Exception(PKCS11Constants_Fields.CKR_PIN_LOCKED), true, false);
+                throw PinLocked();
             try
             {
-                keyCertificate = new X509Certificate2(File.ReadAllBytes(SlotFile(".p12")), pin);
+                keyCertificate = new X509Certificate2(File.ReadAllBytes(keyFile), pin);
             }
             catch (CryptographicException)
             {
-                Token.WrongPinCounts[slotKey] = ++wrongPins;
+                Token.WrongPinCounts[keyFile] = ++wrongPins;
                 log.Error($"{cardType.getName()} kart tipi {slotId} numaralı slotta hatalı pin ({wrongPins}/{Token.PinTries}).");
                 if (wrongPins >= Token.PinTries)
-                    throw new LoginException(new PKCS11Exception(PKCS11Constants_Fields.CKR_PIN_LOCKED), true, false);
+                    throw PinLocked();
                 throw new LoginException(new PKCS11Exception(PKCS11Constants_Fields.CKR_PIN_INCORRECT), false, wrongPins == Token.PinTries - 1);
             }
-            Token.WrongPinCounts.Remove(slotKey);
+            Token.WrongPinCounts.Remove(keyFile);
             log.Debug($"{cardType.getName()} kart tipi {slotId} numaralı slotta giriş yapıldı.");
         }
 

@@ -264,7 +264,7 @@ namespace ELedgerSignApp.Tests
 
         public LedgerServiceStandIn(params string[] ledgerParts)
         {
-            File.WriteAllLines(DataFile, new[] { "CustomerId;GibLedgerId;GibLedgerPartId;Description;Status" }.Concat(ledgerParts));
+            Write(ledgerParts);
             var url = new Uri(ConfigurationManager.AppSettings["ServiceRootUrl"]);
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LedgerService.exe");
             process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" {url} \"{DataFile}\"") { UseShellExecute = false, RedirectStandardOutput = true });
@@ -287,6 +287,7 @@ namespace ELedgerSignApp.Tests
             }
         }
 
+        /// <summary>Replaces the data file's ledger parts; the service reads it at each request.</summary>
         public void Write(params string[] ledgerParts)
         {
             File.WriteAllLines(DataFile, new[] { "CustomerId;GibLedgerId;GibLedgerPartId;Description;Status" }.Concat(ledgerParts));

@@ -183,11 +183,11 @@ namespace MELSALIO.ELedgerSignApp
         {
             SetLedgerButtonStatus(LedgerSignFormLedgerOperationButtonStatus.Cancel);
             ShowMessage(LedgerSignFormMessageIcon.Wait, "E-Defterler imzalanmaktadır ...");
+            // Reset once per run, so a cancel clicked at any point of the run, even in the pump
+            // where a list fetch ends, stops it at the next check.
+            cancellingOperation = false;
             while (true)
             {
-                // Reset on every pass. A cancel counts only if it is clicked while a pass or its
-                // waits are running.
-                cancellingOperation = false;
                 bool waitToFinish = false;
                 string errorMessages = "";
                 for (int index = 0; index < LedgerListView.Items.Count; index++)
@@ -456,7 +456,7 @@ namespace MELSALIO.ELedgerSignApp
                                 LedgerListView.Items.Add(listItem);
                             }
                             // Leaves the polling loop so the outer loop starts a fresh signing
-                            // pass over the whole list, which also resets the cancel flag.
+                            // pass over the whole list.
                             break;
                         }
                     }

@@ -150,7 +150,7 @@ namespace ELedgerSignApp.Tests
         public void CancelStopsTheSigningRun()
         {
             using (new Tokens("DENEME"))
-            using (new LedgerServiceStandIn(PartA))
+            using (var service = new LedgerServiceStandIn(PartA))
                 Ui.Run(dialogs =>
                 {
                     var page = new LedgerPage(dialogs);
@@ -164,6 +164,19 @@ namespace ELedgerSignApp.Tests
                     Assert.Equal("İmzalama İşlemine Başla", page.Button.Text);
                     Assert.True(page.Button.Enabled);
                     Assert.Equal("Başarıyla İmzalandı.", page.List.Items[0].SubItems[1].Text);
+
+                    // Clicked while the list fetch ends with a new part, in the same pump.
+                    service.Write(PartC);
+                    Ui.When(() => page.Message.Text == "İmzalanacak yeni defterler var mı kontrolü yapılıyor ...", () =>
+                    {
+                        Thread.Sleep(1000);
+                        page.Button.PerformClick();
+                    });
+                    page.Button.PerformClick();
+
+                    Assert.Equal("İmzalama işlemi durdurulmuştur.", page.Message.Text);
+                    Assert.True(page.Button.Enabled);
+                    Assert.Equal(new[] { new[] { "Defter C", "İmzalamada Hata Alındı. Tekrar Denenecek." } }, page.Items("SignGroups"));
                 });
         }
 
@@ -247,6 +260,11 @@ namespace ELedgerSignApp.Tests
                 Assert.Equal("Info", entry.LogType);
                 Assert.Contains("\"Defter\": \"A\"", entry.AdditionalInfo);
                 Assert.True(SpinWait.SpinUntil(() => { lock (service.Printed) return service.Printed.Any(l => l.StartsWith($"[{entry.TraceId}] Info") && l.EndsWith(message)); }, TimeSpan.FromSeconds(5)));
+
+                // A stream's timeouts throw when read; the entry goes on without them.
+                message = "Akışlı kayıt " + Guid.NewGuid();
+                LOGGER.Info(message, new { Defter = "B", Akis = new System.IO.MemoryStream() });
+                Assert.Contains("\"Defter\": \"B\"", WaitForLog(message).AdditionalInfo);
             }
         }
 

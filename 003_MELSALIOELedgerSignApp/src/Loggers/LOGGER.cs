@@ -89,6 +89,7 @@ namespace MELSALIO.ELedgerSignApp.Loggers
                         ContractResolver = contractResolver
                         , Formatting = Newtonsoft.Json.Formatting.Indented
                         , Converters = new List<JsonConverter> { new StringEnumConverter() }
+                        , Error = (sender, args) => args.ErrorContext.Handled = true
                     };
                 }
 

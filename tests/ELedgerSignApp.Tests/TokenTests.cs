@@ -150,9 +150,9 @@ namespace ELedgerSignApp.Tests
         }
 
         [Fact]
-        public void LoginRefusesNoSelectionDatesOutOfRangeAndCancel()
+        public void LoginRefusesNoSelectionDatesOutOfRangeCancelAndAnUnreadableSlot()
         {
-            using (new Tokens("DENEME"))
+            using (var tokens = new Tokens("DENEME"))
                 Ui.Run(dialogs =>
                 {
                     var page = CertificatePage(Ui.ShowMainForm());
@@ -170,11 +170,15 @@ namespace ELedgerSignApp.Tests
                     certificate.CertEndDate = end;
                     dialogs.Pin = null;
                     Assert.False(page.Login());
+                    System.IO.File.WriteAllText(System.IO.Path.Combine(tokens.Folder, "DENEME", "1.cer"), "bozuk");
+                    dialogs.Pin = Tokens.Pin;
+                    Assert.False(page.Login());
 
-                    Assert.Equal(3, dialogs.Messages.Count);
+                    Assert.Equal(4, dialogs.Messages.Count);
                     Assert.Equal("Kullanmak istediğiniz sertifikayı seçiniz.", dialogs.Messages[0]);
                     Assert.Contains("henüz başlamamıştır", dialogs.Messages[1]);
                     Assert.Contains("süresi dolmuştur", dialogs.Messages[2]);
+                    Assert.Equal("Girdiğiniz pin kodu doğrulanamamıştır.", dialogs.Messages[3]);
                 });
         }
 

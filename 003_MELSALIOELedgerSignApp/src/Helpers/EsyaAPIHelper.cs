@@ -249,6 +249,9 @@ namespace MELSALIO.ELedgerSignApp.Helpers
 
                 }
 
+                // A slot that can't be read may hold the certificate, so the search then ends as
+                // a failed validation rather than as not found.
+                string notFoundResult = "CertificateNotFound";
                 try
                 {
                     var sc = new SmartCard(cardType);
@@ -335,6 +338,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                             catch (Exception dex)
                             {
                                 LOGGER.Error("Pin kodu doğrulanması sırasında bir hata oluşmuştur.", dex);
+                                notFoundResult = "PinCodeValidationFailed";
                             }
                         }
                     }
@@ -345,7 +349,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                     throw;
                 }
 
-                return "CertificateNotFound";
+                return notFoundResult;
             }
             catch (Exception exc)
             {

@@ -61,8 +61,8 @@ namespace MELSALIO.ELedgerSignApp
                 // returns are dropped and escaped newlines become real line breaks. A null value
                 // stays null and adds nothing to the pane.
                 additionalInfo = additionalInfo?.Replace("\\\"", "\"");
-                additionalInfo = additionalInfo?.Replace("\\\\r", "");
                 additionalInfo = additionalInfo?.Replace("\\\\\\\\r", "");
+                additionalInfo = additionalInfo?.Replace("\\\\r", "");
                 additionalInfo = additionalInfo?.Replace("\r", "");
                 // This must run before the next line. It collapses the four-backslash n to the
                 // two-backslash form, so a\\\\nb becomes a\\nb, then a, a line break and b.

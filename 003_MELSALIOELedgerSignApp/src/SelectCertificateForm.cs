@@ -170,7 +170,7 @@ namespace MELSALIO.ELedgerSignApp
                 MessageBox.Show("Seçtiğiniz sertifikanın kullanım süresi dolmuştur. Sertifika kullanma tarihleri uygun olan bir seçim yapmalısınız.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
-            var tokenLoginForm = new TokenLoginForm();
+            using (var tokenLoginForm = new TokenLoginForm())
             if (tokenLoginForm.ShowDialog() == DialogResult.OK)
             {
                 var pinCodeAccepted = MELSALIO.ELedgerSignApp.Helpers.EsyaAPIHelper.CheckPinCode(certificateInfo.CardType, certificateInfo.CertSerialNumber, tokenLoginForm.PinCode);

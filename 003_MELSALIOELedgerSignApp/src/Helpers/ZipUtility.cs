@@ -49,7 +49,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                             {
                                 using (StreamReader reader = new StreamReader(fileStream))
                                 {
-                                    unzippedData.Add(entry.Name, encoding.GetBytes(reader.ReadToEnd()));
+                                    unzippedData.Add(entry.FullName, encoding.GetBytes(reader.ReadToEnd()));
                                 }
                             }
                         }

@@ -36,9 +36,10 @@ namespace MELSALIO.ELedgerSignApp
             // is assigned.
             LogsDataGridView.AutoGenerateColumns = false;
 
-            // Newest entries come first. ToList takes a snapshot, so logs written later appear
-            // only after a refresh.
-            List<LogMessage> logs = LOGGER.Logs.OrderByDescending(p => p.LogTime).ToList();
+            // Newest entries come first. ToList takes a snapshot under the lock that LOGGER's adds
+            // take, so logs written later appear only after a refresh.
+            List<LogMessage> logs;
+            lock (LOGGER.Logs.SyncRoot) logs = LOGGER.Logs.OrderByDescending(p => p.LogTime).ToList();
             var list = new BindingList<LogMessage>(logs);
             var bs = new BindingSource(list, null);
             LogsDataGridView.DataSource = bs;

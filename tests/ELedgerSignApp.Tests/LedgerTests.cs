@@ -243,7 +243,7 @@ namespace ELedgerSignApp.Tests
         private static LogMessage WaitForLog(string message)
         {
             LogMessage entry = null;
-            Assert.True(SpinWait.SpinUntil(() => (entry = LOGGER.Logs.ToList().FirstOrDefault(l => l.Message == message)) != null, TimeSpan.FromSeconds(120)));
+            Assert.True(SpinWait.SpinUntil(() => (entry = Logged.Entries().FirstOrDefault(l => l.Message == message)) != null, TimeSpan.FromSeconds(120)));
             return entry;
         }
 

@@ -87,7 +87,7 @@ namespace ELedgerSignApp.Tests
                 Assert.Equal("LC-3", Row(0)[0]);
 
                 toolStrip.Items["ClearLogListToolItem"].PerformClick();
-                Assert.Empty(LOGGER.Logs);
+                Assert.Empty(Logged.Entries());
                 Assert.Equal(0, grid.Rows.Count);
                 Assert.Equal("", details.Text);
             });
@@ -111,9 +111,9 @@ namespace ELedgerSignApp.Tests
                         // Entries are added in the order their posts were started, give or take.
                         var marker = "İşaret " + Guid.NewGuid();
                         LOGGER.Debug(marker);
-                        Assert.True(SpinWait.SpinUntil(() => LOGGER.Logs.ToList().Any(l => l.Message == marker), TimeSpan.FromSeconds(120)));
+                        Assert.True(SpinWait.SpinUntil(() => Logged.Entries().Any(l => l.Message == marker), TimeSpan.FromSeconds(120)));
                         Thread.Sleep(500);
-                        Assert.DoesNotContain(LOGGER.Logs.ToList(), l => l.Message.StartsWith("ESYA API : "));
+                        Assert.DoesNotContain(Logged.Entries(), l => l.Message.StartsWith("ESYA API : "));
 
                         Directory.CreateDirectory(folder);
                         File.Copy(shipped, Path.Combine(folder, "log4net.xml"), true);
@@ -125,7 +125,7 @@ namespace ELedgerSignApp.Tests
                     LogMessage debug = null, error = null;
                     Assert.True(SpinWait.SpinUntil(() =>
                     {
-                        var logs = LOGGER.Logs.ToList();
+                        var logs = Logged.Entries();
                         debug = logs.FirstOrDefault(l => l.Message == "ESYA API : " + typeof(SmartOp).FullName + " - 1 terminal bulundu.");
                         error = logs.FirstOrDefault(l => l.Message.StartsWith("ESYA API : " + typeof(P11SmartCard).FullName + " - DENEME kart tipi 1 numaralı slotta hatalı pin"));
                         return debug != null && error != null;

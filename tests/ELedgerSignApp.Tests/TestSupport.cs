@@ -13,6 +13,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MELSALIO.ELedgerSignApp;
 using MELSALIO.ELedgerSignApp.Helpers;
+using MELSALIO.ELedgerSignApp.Loggers;
 using MELSALIO.ELedgerSignApp.Models;
 using Xunit;
 
@@ -183,6 +184,16 @@ namespace ELedgerSignApp.Tests
             SessionHelpers.SelectedCertificateInfo = certificate;
             SessionHelpers.SelectedCustomerId = certificate.CertIdentifier;
             return certificate;
+        }
+    }
+
+    static class Logged
+    {
+        /// <summary>LOGGER's entries now, copied under the lock that its adds take.</summary>
+        public static List<LogMessage> Entries()
+        {
+            lock (LOGGER.Logs.SyncRoot)
+                return LOGGER.Logs.ToList();
         }
     }
 

@@ -4,7 +4,7 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build ELedgerSignApp.sln --nologo -v q
-app=003_MELSALIOELedgerSignApp/bin/Debug/net48
+app=MELSALIO.ELedgerSignApp/bin/Debug/net48
 [ -d "$app/token" ] || stubs/make-sample-token.sh "$app/token"
 mono stubs/LedgerService/bin/Debug/net48/LedgerService.exe &
 service=$!

@@ -1,5 +1,5 @@
-// Stand-in for the object identifier type of another maker's ASN.1 runtime, which 001_tr uses.
-// Only what 001_tr calls: built from its arcs and compared by value.
+// Stand-in for the object identifier type of another maker's ASN.1 runtime, which the tr project uses.
+// Only what the tr project calls: built from its arcs and compared by value.
 using System.Linq;
 
 namespace Com.Objsys.Asn1.Runtime

@@ -1,11 +1,5 @@
-using SE_ELedgerSignApp;
-using MELSALIO.ELedgerSignApp.Helpers;
-using MELSALIO.ELedgerSignApp.Loggers;
 using System;
 using System.Runtime.InteropServices;
-using System.Security.Cryptography.X509Certificates;
-using System.ServiceModel;
-using System.Windows.Forms;
 
 namespace MELSALIO.ELedgerSignApp
 {

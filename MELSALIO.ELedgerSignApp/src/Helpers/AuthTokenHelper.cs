@@ -14,7 +14,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                 ValB = CreateDummyData()
             };
 
-            string encData = System.Text.Json.JsonSerializer.Serialize(authCodeObj, null);
+            string encData = System.Text.Json.JsonSerializer.Serialize(authCodeObj);
             var encByte = EncDecHelper.Encrypt(System.Text.Encoding.UTF8.GetBytes(encData));
 
 

@@ -55,8 +55,8 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                     aesAlg.Key = pdb.GetBytes(aesAlg.KeySize / 8);
                     aesAlg.IV = pdb.GetBytes(aesAlg.BlockSize / 8);
 
-                    using (var encryptor = aesAlg.CreateDecryptor())
-                    using (CryptoStream cs = new CryptoStream(ms, encryptor, CryptoStreamMode.Write))
+                    using (var decryptor = aesAlg.CreateDecryptor())
+                    using (CryptoStream cs = new CryptoStream(ms, decryptor, CryptoStreamMode.Write))
                     {
                         cs.Write(input, 0, input.Length);
                         cs.Close();

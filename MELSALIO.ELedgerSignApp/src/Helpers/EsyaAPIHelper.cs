@@ -149,12 +149,10 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                             try
                             {
                                 iaik.pkcs.pkcs11.wrapper.CK_SLOT_INFO slotInfo = sc.getSlotInfo(slotId);
-                                var chars = slotInfo.slotDescription;
-
                                 StringBuilder sb = new StringBuilder();
                                 foreach (char c in slotInfo.slotDescription)
                                 {
-                                    if (c == '\0' || c == 0)
+                                    if (c == '\0')
                                     {
                                         break;
                                     }
@@ -175,7 +173,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                                         string subject = cert.getSubject().stringValue();
                                         string[] certInfos = subject.Split(',');
                                         string title = certInfos[0].Split('=')[1];
-                                        string surName = certInfos[1].Split('=')[1];
+                                        string identityNumber = certInfos[1].Split('=')[1];
                                         var serialNumber = cert.getSerialNumber();
                                         string strSerialNumber = serialNumber.ToString();
                                         var certStartDate = cert.getNotBefore().Value;
@@ -186,7 +184,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                                             CardTypeName = cardType.getName(),
                                             CertEndDate = certEndDate,
                                             CertStartDate = certStartDate,
-                                            CertIdentifier = surName,
+                                            CertIdentifier = identityNumber,
                                             CertSerialNumber = strSerialNumber,
                                             Certificate = cert,
                                             CertSubject = title,
@@ -284,7 +282,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                                             {
                                                 try
                                                 {
-                                                    p11Card.login((string)pinCode);
+                                                    p11Card.login(pinCode);
                                                     LOGGER.Debug("Pin kodu başarıyla doğrulandı.");
                                                     return "ValidPinCode";
                                                 }
@@ -363,13 +361,13 @@ namespace MELSALIO.ELedgerSignApp.Helpers
         {
             try
             {
-                var pkcs11 = new P11SmartCard((CardType)SessionHelpers.SelectedCardType);
+                var pkcs11 = new P11SmartCard(SessionHelpers.SelectedCardType);
                 try
                 {
                     pkcs11.openSession(SessionHelpers.SelectedCertificateInfo.SlotId);
-                    pkcs11.login((string)SessionHelpers.PinCode);
+                    pkcs11.login(SessionHelpers.PinCode);
 
-                    BaseSigner signer = pkcs11.getSigner((ECertificate)SessionHelpers.SelectedCertificateInfo.Certificate, (string)Algorithms.SIGNATURE_RSA_SHA256);
+                    BaseSigner signer = pkcs11.getSigner(SessionHelpers.SelectedCertificateInfo.Certificate, Algorithms.SIGNATURE_RSA_SHA256);
 
                     var signedSignatureValue = signer.sign(signatureValue);
 

@@ -35,13 +35,13 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                 httpClient.Timeout = 120000;
                 var request = new RestRequest("ELedgerSign/GetELedgerDocuments");
 
-                var responseBody = JsonSerializer.Serialize(new
+                var requestBody = JsonSerializer.Serialize(new
                 {
                     SecondryAuthenticationToken = AuthTokenHelper.CreateToken(SelectedCustomerId),
                     CustomerId = SelectedCustomerId,
                     CertificateData = SelectedCertificateInfo.Certificate.asX509Certificate2().RawData
                 });
-                request.AddParameter("application/json", responseBody, ParameterType.RequestBody);
+                request.AddParameter("application/json", requestBody, ParameterType.RequestBody);
                 IRestResponse httpResponse = httpClient.Post(request);
 
                 if (httpResponse.IsSuccessful)
@@ -93,7 +93,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                 httpClient.Timeout = 120000;
                 var request = new RestRequest("ELedgerSign/PrepareForHashSignature");
 
-                var responseBody = JsonSerializer.Serialize(new
+                var requestBody = JsonSerializer.Serialize(new
                 {
                     SecondryAuthenticationToken = AuthTokenHelper.CreateToken(SelectedCustomerId),
                     CustomerId = SelectedCustomerId,
@@ -101,7 +101,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                     GibLedgerId = eLedgerSignInfo.GibLedgerId,
                     GibLedgerPartId = eLedgerSignInfo.GibLedgerPartId
                 });
-                request.AddParameter("application/json", responseBody, ParameterType.RequestBody);
+                request.AddParameter("application/json", requestBody, ParameterType.RequestBody);
                 IRestResponse httpResponse = httpClient.Post(request);
 
                 if (httpResponse.IsSuccessful)
@@ -146,7 +146,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                 httpClient.Timeout = 120000;
                 var request = new RestRequest("ELedgerSign/UpdateELedgerDocSignatureValue");
 
-                var responseBody = JsonSerializer.Serialize(new
+                var requestBody = JsonSerializer.Serialize(new
                 {
                     SecondryAuthenticationToken = AuthTokenHelper.CreateToken(SelectedCustomerId),
                     CustomerId = SelectedCustomerId,
@@ -155,7 +155,7 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                     gibLedgerPartDataId,
                     SignatureValue = signedSignatureValue
                 });
-                request.AddParameter("application/json", responseBody, ParameterType.RequestBody);
+                request.AddParameter("application/json", requestBody, ParameterType.RequestBody);
                 IRestResponse httpResponse = httpClient.Post(request);
 
                 if (httpResponse.IsSuccessful)

@@ -17,13 +17,13 @@ namespace MELSALIO.ELedgerSignApp.Helpers
             var data = encoding.GetBytes(xml);
             using (var ms = new MemoryStream())
             {
-                using (var zipstrem = new ZipArchive(ms, ZipArchiveMode.Create, true, null))
+                using (var zipArchive = new ZipArchive(ms, ZipArchiveMode.Create, true, null))
                 {
-                    var zipItem = zipstrem.CreateEntry(fileName);
-                    var zipEntry = zipItem.Open();
-                    zipEntry.Write(data, 0, data.Length);
-                    zipEntry.Flush();
-                    zipEntry.Close();
+                    var zipEntry = zipArchive.CreateEntry(fileName);
+                    var entryStream = zipEntry.Open();
+                    entryStream.Write(data, 0, data.Length);
+                    entryStream.Flush();
+                    entryStream.Close();
                 }
                 ms.Position = 0;
                 return ms.ToArray();
@@ -41,9 +41,9 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                 using (var ms = new MemoryStream(zippedData))
                 {
 
-                    using (var zipstrem = new ZipArchive(ms, ZipArchiveMode.Read))
+                    using (var zipArchive = new ZipArchive(ms, ZipArchiveMode.Read))
                     {
-                        foreach (var entry in zipstrem.Entries)
+                        foreach (var entry in zipArchive.Entries)
                         {
                             using (Stream fileStream = entry.Open())
                             {
@@ -67,11 +67,11 @@ namespace MELSALIO.ELedgerSignApp.Helpers
             }
         }
 
-        public static void UnzipFile(string zipFileName, string destinitionDirectory)
+        public static void UnzipFile(string zipFileName, string destinationDirectory)
         {
             try
             {
-                System.IO.Compression.ZipFile.ExtractToDirectory(zipFileName, destinitionDirectory);
+                System.IO.Compression.ZipFile.ExtractToDirectory(zipFileName, destinationDirectory);
             }
             catch (Exception)
             {

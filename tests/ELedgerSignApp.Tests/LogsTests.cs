@@ -131,7 +131,7 @@ namespace ELedgerSignApp.Tests
                         return debug != null && error != null;
                     }, TimeSpan.FromSeconds(120)));
                     Assert.Equal("Debug", debug.LogType);
-                    Assert.Contains("FullTeceSachName", debug.AdditionalInfo);
+                    Assert.Contains("FullLocationInfo", debug.AdditionalInfo);
                     Assert.Equal("Error", error.LogType);
                 }
                 finally

@@ -53,23 +53,23 @@ namespace MELSALIO.ELedgerSignApp.Loggers
 
         private static string CreateTraceId(string traceIdPrefix = "LC")
         {
-            uint ienum = 0;
+            uint traceNumber = 0;
             for (short s = 0; s < 10; s++)
             {
                 byte[] guidValue = Guid.NewGuid().ToByteArray();
                 Array.Resize(ref guidValue, 8);
 
-                ienum = BitConverter.ToUInt32(guidValue, 0);
+                traceNumber = BitConverter.ToUInt32(guidValue, 0);
 
-                if (ienum != 0)
+                if (traceNumber != 0)
                 {
-                    if (string.IsNullOrWhiteSpace(traceIdPrefix)) return ienum.ToString();
-                    return traceIdPrefix + "-" + ienum.ToString();
+                    if (string.IsNullOrWhiteSpace(traceIdPrefix)) return traceNumber.ToString();
+                    return traceIdPrefix + "-" + traceNumber.ToString();
                 }
             }
 
-            if (string.IsNullOrWhiteSpace(traceIdPrefix)) return ienum.ToString();
-            return traceIdPrefix + "-" + ienum.ToString();
+            if (string.IsNullOrWhiteSpace(traceIdPrefix)) return traceNumber.ToString();
+            return traceIdPrefix + "-" + traceNumber.ToString();
         }
 
         private static JsonSerializerSettings jsonSettings;
@@ -140,7 +140,7 @@ namespace MELSALIO.ELedgerSignApp.Loggers
                             Message = message,
                             ExDetails = strEx,
                             AdditionalLogInfo = strAdditional
-                        }, null);
+                        });
                     request.AddParameter("application/json", body, ParameterType.RequestBody);
 
                     var resp = client.Post(request);

@@ -11,17 +11,17 @@ namespace MELSALIO.ELedgerSignApp.Loggers
             switch (loggingEvent.Level.Name)
             {
                 case "DEBUG":
-                    LOGGER.Debug("ESYA API : " + msg, new { FullTeceSachName = loggingEvent.LocationInformation.FullInfo });
+                    LOGGER.Debug("ESYA API : " + msg, new { FullLocationInfo = loggingEvent.LocationInformation.FullInfo });
                     break;
 
                 case "WARN":
                 case "INFO":
-                    LOGGER.Info("ESYA API : " + msg, new { FullTeceSachName = loggingEvent.LocationInformation.FullInfo });
+                    LOGGER.Info("ESYA API : " + msg, new { FullLocationInfo = loggingEvent.LocationInformation.FullInfo });
                     break;
 
                 case "ERROR":
                 case "FATAL":
-                    LOGGER.Error("ESYA API : " + msg, loggingEvent.ExceptionObject, new { FullTeceSachName = loggingEvent.LocationInformation.FullInfo });
+                    LOGGER.Error("ESYA API : " + msg, loggingEvent.ExceptionObject, new { FullLocationInfo = loggingEvent.LocationInformation.FullInfo });
                     break;
                 default:
                     break;

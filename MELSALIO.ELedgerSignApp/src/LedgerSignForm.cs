@@ -74,11 +74,7 @@ namespace MELSALIO.ELedgerSignApp
             // Disabled while loading so no click acts on a half-filled list. The continuation
             // re-enables it on success and on failure.
             ELedgerOperationButton.Enabled = false;
-            Task.Factory.StartNew(() =>
-            {
-                var result = SessionHelpers.GetELedgerList();
-                return result;
-            })
+            Task.Factory.StartNew(() => SessionHelpers.GetELedgerList())
             .ContinueWith((result) =>
             {
                 ELedgerOperationButton.Enabled = true;
@@ -211,9 +207,9 @@ namespace MELSALIO.ELedgerSignApp
                         Task.Factory.StartNew(() =>
                         {
                             // The three steps run in order, and the first failing step's
-                            // description is returned. signingTime from preparation is passed on
-                            // to the update so both steps use the same time.
-                            var (isSuccess, resultDescription, rawDocBytesForSignature, signingTime) = SessionHelpers.PrepareForHashSignature(eLedgerSignInfo);
+                            // description is returned. The part data id from preparation is passed
+                            // on to the update.
+                            var (isSuccess, resultDescription, rawDocBytesForSignature, gibLedgerPartDataId) = SessionHelpers.PrepareForHashSignature(eLedgerSignInfo);
                             if (!isSuccess)
                             {
                                 return (isSuccess, resultDescription);
@@ -227,7 +223,7 @@ namespace MELSALIO.ELedgerSignApp
                                 }
                                 else
                                 {
-                                    var (isSuccess3, resultDescription3) = SessionHelpers.UpdateELedgerDocSignatureValue(eLedgerSignInfo, eSignedData, signingTime);
+                                    var (isSuccess3, resultDescription3) = SessionHelpers.UpdateELedgerDocSignatureValue(eLedgerSignInfo, eSignedData, gibLedgerPartDataId);
 
                                     if (!isSuccess3)
                                     {
@@ -308,11 +304,7 @@ namespace MELSALIO.ELedgerSignApp
                     List<ELedgerSignInfo> newELedgerSignInfos = null;
                     string newGetELedgerListResultDescription = null;
 
-                    Task.Factory.StartNew(() =>
-                    {
-                        var result = SessionHelpers.GetELedgerList();
-                        return result;
-                    })
+                    Task.Factory.StartNew(() => SessionHelpers.GetELedgerList())
                         .ContinueWith((result) =>
                         {
                             if (result.Status == TaskStatus.RanToCompletion)
@@ -352,9 +344,9 @@ namespace MELSALIO.ELedgerSignApp
                     if (!string.IsNullOrWhiteSpace(newGetELedgerListResultDescription))
                     {
                         ShowMessage(LedgerSignFormMessageIcon.Error, $"İmzalanacak defter listesi alınırken bir hata oluşmuştur.\n15 sn sonra tekrar denenecektir.\nHata : {newGetELedgerListResultDescription}");
-                        DateTime wt = DateTime.Now.AddSeconds(15);
-                        int lastsTime = 15;
-                        while (DateTime.Now < wt)
+                        DateTime waitUntil = DateTime.Now.AddSeconds(15);
+                        int lastSecondsLeft = 15;
+                        while (DateTime.Now < waitUntil)
                         {
                             if (cancellingOperation == true)
                             {
@@ -364,13 +356,13 @@ namespace MELSALIO.ELedgerSignApp
                                 return;
                             }
                             // Convert.ToInt32 rounds to the nearest whole second, so with
-                            // lastsTime starting at 15 the text first changes near 14.5 s left
+                            // lastSecondsLeft starting at 15 the text first changes near 14.5 s left
                             // (14.4 -> 14). It is only redrawn when the rounded value changes.
-                            int currentTime = Convert.ToInt32((wt - DateTime.Now).TotalSeconds);
-                            if (lastsTime != currentTime)
+                            int secondsLeft = Convert.ToInt32((waitUntil - DateTime.Now).TotalSeconds);
+                            if (lastSecondsLeft != secondsLeft)
                             {
-                                ShowMessage(LedgerSignFormMessageIcon.Wait, $"İmzalanacak defter listesi alınırken bir hata oluşmuştur.\n{currentTime} sn sonra tekrar denenecektir.\nHata : {newGetELedgerListResultDescription}");
-                                lastsTime = currentTime;
+                                ShowMessage(LedgerSignFormMessageIcon.Wait, $"İmzalanacak defter listesi alınırken bir hata oluşmuştur.\n{secondsLeft} sn sonra tekrar denenecektir.\nHata : {newGetELedgerListResultDescription}");
+                                lastSecondsLeft = secondsLeft;
                             }
                             Application.DoEvents();
                             Task.Delay(100).Wait();
@@ -389,9 +381,9 @@ namespace MELSALIO.ELedgerSignApp
                             else
                             {
                                 ShowMessage(LedgerSignFormMessageIcon.Wait, "İmzalama işlemi için hazır olan e-defter bulunmamaktadır.\n15 sn sonra tekrar kontrol edilecektir.");
-                                DateTime wt = DateTime.Now.AddSeconds(15);
-                                int lastsTime = 15;
-                                while (DateTime.Now < wt)
+                                DateTime waitUntil = DateTime.Now.AddSeconds(15);
+                                int lastSecondsLeft = 15;
+                                while (DateTime.Now < waitUntil)
                                 {
                                     if (cancellingOperation == true)
                                     {
@@ -400,11 +392,11 @@ namespace MELSALIO.ELedgerSignApp
                                         ELedgerOperationButton.Enabled = true;
                                         return;
                                     }
-                                    int currentTime = Convert.ToInt32((wt - DateTime.Now).TotalSeconds);
-                                    if (lastsTime != currentTime)
+                                    int secondsLeft = Convert.ToInt32((waitUntil - DateTime.Now).TotalSeconds);
+                                    if (lastSecondsLeft != secondsLeft)
                                     {
-                                        ShowMessage(LedgerSignFormMessageIcon.Wait, $"İmzalama işlemi için hazır olan e-defter bulunmamaktadır.\n{currentTime} sn sonra tekrar kontrol edilecektir.");
-                                        lastsTime = currentTime;
+                                        ShowMessage(LedgerSignFormMessageIcon.Wait, $"İmzalama işlemi için hazır olan e-defter bulunmamaktadır.\n{secondsLeft} sn sonra tekrar kontrol edilecektir.");
+                                        lastSecondsLeft = secondsLeft;
                                     }
                                     Application.DoEvents();
                                     Task.Delay(100).Wait();

@@ -1,3 +1,5 @@
+using MELSALIO.ELedgerSignApp.Helpers;
+using MELSALIO.ELedgerSignApp.Models;
 using System;
 using System.Windows.Forms;
 
@@ -60,10 +62,10 @@ namespace MELSALIO.ELedgerSignApp
                 CertificatesListView.Items.Clear();
                 WaitMessageForm.ShowMessage("Sertifika listesi yüklenmektedir. Lütfen bekleyiniz ...");
                 Application.DoEvents();
-                var cardTypes = MELSALIO.ELedgerSignApp.Helpers.EsyaAPIHelper.GetCardTypes();
+                var cardTypes = EsyaAPIHelper.GetCardTypes();
                 // The old choice is kept by its text, because the combo is refilled with new item
                 // objects. If that text is no longer offered, the first card type is selected.
-                var selectedCardTypeText = (string)null;
+                string selectedCardTypeText = null;
                 if (CardTypeComboBox.SelectedItem != null)
                     selectedCardTypeText = CardTypeComboBox.SelectedItem.ToString();
                 CardTypeComboBox.Items.Clear();
@@ -79,7 +81,7 @@ namespace MELSALIO.ELedgerSignApp
                 // the next query both need an item.
                 CardTypeComboBox.SelectedIndex = selectedCardTypeIndex;
                 TerminalListView.Items.Clear();
-                var terminalList = MELSALIO.ELedgerSignApp.Helpers.EsyaAPIHelper.GetTerminalList();
+                var terminalList = EsyaAPIHelper.GetTerminalList();
                 if (terminalList != null)
                     if (0 < terminalList.Length)
                         foreach (var terminal in terminalList)
@@ -89,12 +91,12 @@ namespace MELSALIO.ELedgerSignApp
                         }
                 // The certificate query uses the card type now selected in the combo, not one from
                 // the terminal list.
-                var (status, certificateList) = MELSALIO.ELedgerSignApp.Helpers.EsyaAPIHelper.GetCertificateList(CardTypeComboBox.SelectedItem.ToString());
+                var (status, certificateList) = EsyaAPIHelper.GetCertificateList(CardTypeComboBox.SelectedItem.ToString());
                 if (status == "Success")
                 {
                     // The session list is replaced only on "Success". On any other status it keeps
                     // its previous value while the view stays empty.
-                    MELSALIO.ELedgerSignApp.Helpers.SessionHelpers.CertificateList = certificateList;
+                    SessionHelpers.CertificateList = certificateList;
                     CertificatesListView.Items.Clear();
                     // A null or empty list leaves the view empty. The finally block still closes
                     // the wait message.
@@ -157,7 +159,7 @@ namespace MELSALIO.ELedgerSignApp
                 MessageBox.Show("Kullanmak istediğiniz sertifikayı seçiniz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
-            var certificateInfo = CertificatesListView.SelectedItems[0].Tag as MELSALIO.ELedgerSignApp.Models.CertificateInfo;
+            var certificateInfo = CertificatesListView.SelectedItems[0].Tag as CertificateInfo;
             if (certificateInfo.CertStartDate > DateTime.Now)
             {
                 MessageBox.Show("Seçtiğiniz sertifika kullanma süresi henüz başlamamıştır. Sertifika kullanma tarihleri uygun olan bir seçim yapmalısınız.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -173,50 +175,50 @@ namespace MELSALIO.ELedgerSignApp
             using (var tokenLoginForm = new TokenLoginForm())
             if (tokenLoginForm.ShowDialog() == DialogResult.OK)
             {
-                var pinCodeAccepted = MELSALIO.ELedgerSignApp.Helpers.EsyaAPIHelper.CheckPinCode(certificateInfo.CardType, certificateInfo.CertSerialNumber, tokenLoginForm.PinCode);
-                if (pinCodeAccepted == "ValidPinCode")
+                var pinCodeCheckResult = EsyaAPIHelper.CheckPinCode(certificateInfo.CardType, certificateInfo.CertSerialNumber, tokenLoginForm.PinCode);
+                if (pinCodeCheckResult == "ValidPinCode")
                 {
-                    MELSALIO.ELedgerSignApp.Helpers.SessionHelpers.PinCode = tokenLoginForm.PinCode;
-                    MELSALIO.ELedgerSignApp.Helpers.SessionHelpers.SelectedCardType = certificateInfo.CardType;
-                    MELSALIO.ELedgerSignApp.Helpers.SessionHelpers.SelectedCertificateNumber = certificateInfo.CertSerialNumber;
-                    MELSALIO.ELedgerSignApp.Helpers.SessionHelpers.SelectedCertificateInfo = certificateInfo;
-                    MELSALIO.ELedgerSignApp.Helpers.SessionHelpers.SelectedCustomerId = certificateInfo.CertIdentifier;
+                    SessionHelpers.PinCode = tokenLoginForm.PinCode;
+                    SessionHelpers.SelectedCardType = certificateInfo.CardType;
+                    SessionHelpers.SelectedCertificateNumber = certificateInfo.CertSerialNumber;
+                    SessionHelpers.SelectedCertificateInfo = certificateInfo;
+                    SessionHelpers.SelectedCustomerId = certificateInfo.CertIdentifier;
                     return true;
                 }
-                else if (pinCodeAccepted == "TerminalsNotFound")
+                else if (pinCodeCheckResult == "TerminalsNotFound")
                 {
                     MessageBox.Show($"Sistemde takılı E-İmza / Mali Mühür tespit edilememiştir.\n\nUSB portunuza takılı olduğundan emin olunuz ve E-İmza / Mali Mühür sürücü kurulumlarının başarılı olduğundan emin olunuz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                else if (pinCodeAccepted == "TerminalNotFound")
+                else if (pinCodeCheckResult == "TerminalNotFound")
                 {
                     // The terminal list is not used to choose the card. The name is shown only
                     // when a row happens to be selected, and is empty otherwise.
                     var terminalName = 0 < TerminalListView.SelectedItems.Count ? TerminalListView.SelectedItems[0].Text : string.Empty;
                     MessageBox.Show($"'{terminalName}' isimli E-İmza / Mali Mühür tespit edilememiştir.\n\nUSB portunuza takılı olduğundan emin olunuz ve E-İmza / Mali Mühür sürücü kurulumlarının başarılı olduğundan emin olunuz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                else if (pinCodeAccepted == "PinCodeLocked")
+                else if (pinCodeCheckResult == "PinCodeLocked")
                 {
                     MessageBox.Show($"E-İmza / Mali Mühürünüz üst üste hatalı pin kodu girilmesinden dolayı kilitlenmiştir.\nKilidi çözmek için aldığınız yerin web sitesini inceleyiniz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                else if (pinCodeAccepted == "IncorrectPinCode")
+                else if (pinCodeCheckResult == "IncorrectPinCode")
                 {
                     MessageBox.Show("Girdiğiniz pin kodu hatalıdır. Pin kodunuzu kontrol ediniz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                else if (pinCodeAccepted == "IncorrectPinCodeAndLastChance")
+                else if (pinCodeCheckResult == "IncorrectPinCodeAndLastChance")
                 {
                     MessageBox.Show($"Girdiğiniz pin kodu hatalıdır.\n\nDikkat !!!\nSon bir deneme şansınız kalmıştır. Pin kodu hatalı girmeniz durumunda E-İmza / Mali Mührünüz kilitlenecektir.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                else if (pinCodeAccepted == "PinCodeValidationFailed")
+                else if (pinCodeCheckResult == "PinCodeValidationFailed")
                 {
                     MessageBox.Show("Girdiğiniz pin kodu doğrulanamamıştır.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                else if (pinCodeAccepted == "CertificateNotFound")
+                else if (pinCodeCheckResult == "CertificateNotFound")
                 {
                     MessageBox.Show($"Sistemde takılı E-İmza / Mali Mühür tespit edilememiştir.\n\nUSB portunuza takılı olduğundan emin olunuz ve E-İmza / Mali Mühür sürücü kurulumlarının başarılı olduğundan emin olunuz.", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else
                 {
-                    MessageBox.Show($"Girdiğiniz pin kodu doğrulanamamıştır.\n\n" + pinCodeAccepted, "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show($"Girdiğiniz pin kodu doğrulanamamıştır.\n\n" + pinCodeCheckResult, "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             return false;

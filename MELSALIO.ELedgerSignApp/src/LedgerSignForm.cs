@@ -216,18 +216,18 @@ namespace MELSALIO.ELedgerSignApp
                             }
                             else
                             {
-                                var (isSuccess2, resultDescription2, eSignedData) = EsyaAPIHelper.SignSignatureValue(rawDocBytesForSignature);
-                                if (!isSuccess2)
+                                var (isSigned, signDescription, eSignedData) = EsyaAPIHelper.SignSignatureValue(rawDocBytesForSignature);
+                                if (!isSigned)
                                 {
-                                    return (isSuccess2, resultDescription2);
+                                    return (isSigned, signDescription);
                                 }
                                 else
                                 {
-                                    var (isSuccess3, resultDescription3) = SessionHelpers.UpdateELedgerDocSignatureValue(eLedgerSignInfo, eSignedData, gibLedgerPartDataId);
+                                    var (isUpdated, updateDescription) = SessionHelpers.UpdateELedgerDocSignatureValue(eLedgerSignInfo, eSignedData, gibLedgerPartDataId);
 
-                                    if (!isSuccess3)
+                                    if (!isUpdated)
                                     {
-                                        return (isSuccess3, resultDescription3);
+                                        return (isUpdated, updateDescription);
                                     }
                                     else
                                     {

@@ -103,8 +103,8 @@ namespace MELSALIO.ELedgerSignApp.Helpers
                 List<CardType> cardTypes = new List<CardType>();
                 foreach (var cardTerminal in cardTerminals)
                 {
-                    var cardTypList = CardType.getCardTypes();
-                    foreach (var cardType in cardTypList)
+                    var cardTypeList = CardType.getCardTypes();
+                    foreach (var cardType in cardTypeList)
                     {
                         try
                         {
